@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class Analytics : MonoBehaviour {
+
+	public GameObject IH;
+
+	void Start () {
+		GoogleAnalytics.instance.LogScreen(this.transform.gameObject.name);
+
+
+		if (this.transform.gameObject.name == "MissionCompleteDialog" || this.transform.gameObject.name == "MissionFailedDialog") {
+
+			AddsCalling.SmartBanner ();
+
+			// Needs an object named Adds with at least five children, or this throws.
+			IH = GameObject.Find ("Adds").transform.GetChild (4).gameObject;
+
+			IH.transform.localPosition = new Vector3 (0, 0, 0);
+			IH.SetActive (false);
+			// Off then on reruns its OnEnable.
+			IH.SetActive (true);
+
+	
+
+			AddsCalling.GameOver ();
+		}
+
+
+	}
+	
+}
