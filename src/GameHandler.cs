@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameHandler : MonoBehaviour {
+	public AudioSource boostAudioSource;
+	public AudioClip[] boostClips;
+}
