@@ -28,7 +28,7 @@ public static class Example {
 				nos.OnPointerDown (null);
 				Input.held.Add (KeyCode.LeftShift);
 			} else if (frame == 4) {
-				nos.OnPointerUp (null);
+				nos.gameObject.SetActive (false);
 				Input.held.Clear ();
 			}
 			Send (scene, "Update");

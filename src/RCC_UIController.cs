@@ -103,8 +103,10 @@ public class RCC_UIController : MonoBehaviour, IPointerDownHandler, IPointerUpHa
 	
 	void OnDisable()
 	{
-		// Resets here so a press cut short by disabling doesn't leave the input held.
+		// Resets here so a press cut short by disabling doesn't leave the input or NOS held.
 		input = 0f;
+		if (isNosPressed)
+			OnPointerUp (null);
 		pressing = false;
 	}
 }
