@@ -5,10 +5,10 @@ public class Analytics : MonoBehaviour {
 	public GameObject IH;
 
 	void Start () {
-		GoogleAnalytics.instance.LogScreen(this.transform.gameObject.name);
+		GoogleAnalytics.instance.LogScreen(gameObject.name);
 
 
-		if (this.transform.gameObject.name == "MissionCompleteDialog" || this.transform.gameObject.name == "MissionFailedDialog") {
+		if (gameObject.name == "MissionCompleteDialog" || gameObject.name == "MissionFailedDialog") {
 
 			AddsCalling.SmartBanner ();
 
