@@ -15,7 +15,7 @@ public class Analytics : MonoBehaviour {
 			// Needs an object named Adds with at least five children, or this throws.
 			IH = GameObject.Find ("Adds").transform.GetChild (4).gameObject;
 
-			IH.transform.localPosition = new Vector3 (0, 0, 0);
+			IH.transform.localPosition = Vector3.zero;
 			IH.SetActive (false);
 			// Off then on reruns its OnEnable.
 			IH.SetActive (true);

@@ -59,6 +59,7 @@ namespace UnityEngine {
 	}
 
 	public struct Vector3 {
+		public static readonly Vector3 zero;
 		public float x, y, z;
 		public Vector3 (float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 	}
